@@ -19,6 +19,8 @@ namespace EngineRoom.Windows
     /// </summary>
     public partial class WindowService : AbstractService, IWindowService
     {
+        private Window m_mainWindow;
+
         public override bool OnServiceLoad()
         {
             // Created at load rather than in the constructor, so the window exists only once the
